@@ -124,10 +124,12 @@ namespace WFDomain.HerancaWF
                 try
                 {
                     // For a DevExpress editor the focused control is its inner text box, whose
-                    // Parent is the editor. Enter is therefore not turned into Tab inside a
-                    // MemoEdit, so it can still start a new line there. Any exception, such as a
-                    // null ActiveControl, is ignored and Enter does nothing.
-                    if (!(ActiveControl.Parent is MemoEdit))
+                    // Parent is the editor. The editors sit in scSeparador, a container of its
+                    // own, so that box is scSeparador's ActiveControl, not the form's. Enter is
+                    // therefore not turned into Tab inside a MemoEdit, so it can still start a new
+                    // line there. Any exception, such as a null ActiveControl, is ignored and Enter
+                    // does nothing.
+                    if (!(scSeparador.ActiveControl.Parent is MemoEdit))
                         SendKeys.Send("{TAB}");
                 }
                 catch (Exception) { }
