@@ -39,7 +39,6 @@ namespace DevExpress.XtraEditors
             set { caixaTexto.Text = value; }
         }
 
-        [Bindable(true)]
         public object EditValue
         {
             get { return valor; }

@@ -63,7 +63,8 @@ namespace DevExpress.XtraTab
                         return;
                     }
             }
-            cabecalho.Controls.Clear();
+            while (cabecalho.Controls.Count > 0)
+                cabecalho.Controls[0].Dispose();
             foreach (XtraTabPage pagina in TabPages)
             {
                 pagina.Visible = pagina == selecionada && pagina.PageVisible;
