@@ -178,16 +178,15 @@ namespace DevExpress.XtraGrid.Views.Grid
         /// </summary>
         private void Sincroniza()
         {
-            ITypedList campos = Lista() as ITypedList;
-            if (Columns.Count == 0 && campos != null)
-                foreach (PropertyDescriptor campo in campos.GetItemProperties(null))
+            object lista = Lista();
+            if (Columns.Count == 0 && lista is ITypedList)
+                foreach (PropertyDescriptor campo in ((ITypedList)lista).GetItemProperties(null))
                 {
                     GridColumn coluna = new GridColumn();
                     coluna.DataPropertyName = coluna.HeaderText = coluna.Name = campo.Name;
                     Columns.Add(coluna);
                 }
-            IBindingList lista = Lista() as IBindingList;
-            string ordem = SortedColumns.Count > 0 ? lista.SortProperty.Name + lista.SortDirection : null;
+            string ordem = SortedColumns.Count > 0 ? ((IBindingList)lista).SortProperty.Name + ((IBindingList)lista).SortDirection : null;
             if (ordem == ultimaOrdem)
                 return;
             ultimaOrdem = ordem;
