@@ -385,6 +385,8 @@ namespace WFDomain.HerancaWF
             // AddNew comes before AppendControls so the override writes into the new row, not the
             // current one.
             this.edicaoBindingSource.AddNew();
+            // Mono's AddNew keeps the old position; the added item is the last one.
+            this.edicaoBindingSource.MoveLast();
             this.AppendControls();
 
             FillCheckListBox();

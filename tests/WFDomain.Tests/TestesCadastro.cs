@@ -92,13 +92,18 @@ namespace WFDomain.Tests
             Tela.Executa(async delegate
             {
                 FrmCadastro cadastro = Tela.Abre(new FrmCadastro());
+                cadastro.btnEditar.PerformClick();
+                cadastro.btnGravar.PerformClick();
                 cadastro.btnIncluir.PerformClick();
                 Assert.Same(cadastro.tabManutencao, cadastro.tabPaginas.SelectedTabPage);
+                Assert.Equal("", cadastro.txtNome.Text + cadastro.memObservacao.Text);
                 await Tela.Digita(cadastro, "Zeca Prado");
                 cadastro.btnGravar.PerformClick();
 
                 Assert.Same(cadastro.tabAcesso, cadastro.tabPaginas.SelectedTabPage);
                 Assert.Equal("Zeca Prado", cadastro.Pessoas.Rows.Find(7)["Nome"]);
+                Assert.Equal("", cadastro.Pessoas.Rows.Find(7)["Observacao"].ToString());
+                Assert.Equal(new object[] { 1, "Ana Souza", "Cliente desde 2019", false }, cadastro.Pessoas.Rows.Find(1).ItemArray);
                 Assert.Equal(6, cadastro.gvwPrincipal.RowCount);
             });
         }

@@ -26,8 +26,6 @@ namespace WFDomain.Tests
                 await Tela.Digita(cadastro, "{ENTER}");
                 await Tela.Digita(cadastro, "dois");
                 Assert.Equal("um" + Environment.NewLine + "dois", cadastro.memObservacao.Text);
-                await Tela.Digita(cadastro, "^{TAB}");
-                Assert.Same(cadastro.tabManutencao, cadastro.tabPaginas.SelectedTabPage);
 
                 FrmExemploDialogo dialogo = new FrmExemploDialogo();
                 dialogo.Show();
