@@ -10,6 +10,7 @@ namespace WFDomain
     public static class ClasseControleIdle
     {
         private static DateTime _ultimoUso = DateTime.Now;
+        private static bool _dormiu;
         private static System.Windows.Forms.Timer temporizador;
         public static int MouseX { get; set; }
         public static int MouseY { get; set; }
@@ -27,16 +28,18 @@ namespace WFDomain
         #region Automatizadores de execução da classe
         public static double TempoMinimoParaDisparoDeEvento { get; set; }
         /// <summary>
-        /// Equality on truncated seconds makes sleep fire only during the one tick whose
-        /// whole-second idle time equals the threshold; a tick delayed past that second skips it
-        /// and sleep is not raised until input resets the counter.
+        /// Sleep fires on the first tick whose whole-second idle time has reached the threshold,
+        /// even one delayed past that second, and not again until input resets the counter.
         /// </summary>
         private static void temporizador_Tick(object sender, System.EventArgs e)
         {
             // A checagem agora pode ser de comparação positiva de TimeIdleSeconds com TempoMinimoParaDisparoDeEvento
             // Per tanto, o tempo agora é em segundos e não mais em milisegundos para se comparar fácil com o timespan
-            if (Math.Truncate(TimeIdleSeconds) == Math.Truncate(TempoMinimoParaDisparoDeEvento))
+            if (!_dormiu && Math.Truncate(TimeIdleSeconds) >= Math.Truncate(TempoMinimoParaDisparoDeEvento))
+            {
+                _dormiu = true;
                 DisparaEventoDormir();
+            }
         }
         public static double TimeIdleSeconds
         {
@@ -55,6 +58,7 @@ namespace WFDomain
             if (TimeIdleSeconds >= TempoMinimoParaDisparoDeEvento)
                 DisparaEventoAcordar();
             _ultimoUso = DateTime.Now;
+            _dormiu = false;
 
         }
         #region Eventos públicos

@@ -89,9 +89,9 @@ namespace WFDomain.HerancaWF
         }
 
         /// <summary>
-        /// Sets the grouping hint on grid views found at most three levels deep: directly on the
-        /// form, inside a PanelControl or Panel, or inside a GridControl in one of those. Grids
-        /// nested deeper or in other containers keep the default text.
+        /// Sets the grouping hint on the grid views of each GridControl inside a PanelControl or
+        /// Panel placed directly on the form. Grids nested deeper or in other containers keep the
+        /// default text.
         /// </summary>
         private void FrmBase_Load(object sender, EventArgs e)
         {
@@ -107,7 +107,7 @@ namespace WFDomain.HerancaWF
                             ((DevExpress.XtraGrid.Views.Grid.GridView)cpc).GroupPanelText = "Para agrupar, arraste para aqui a(s) coluna(s) desejada.";
                         else if (cpc is DevExpress.XtraGrid.GridControl)
                         {
-                            foreach (object cpcgc in ((DevExpress.XtraGrid.GridControl)cpc).Controls)
+                            foreach (object cpcgc in ((DevExpress.XtraGrid.GridControl)cpc).Views)
                             {
                                 if (cpcgc is DevExpress.XtraGrid.Views.Grid.GridView)
                                     ((DevExpress.XtraGrid.Views.Grid.GridView)cpcgc).GroupPanelText = "Para agrupar, arraste para aqui a(s) coluna(s) desejada.";
@@ -123,7 +123,7 @@ namespace WFDomain.HerancaWF
                             ((DevExpress.XtraGrid.Views.Grid.GridView)cpc).GroupPanelText = "Para agrupar, arraste para aqui a(s) coluna(s) desejada.";
                         else if (cpc is DevExpress.XtraGrid.GridControl)
                         {
-                            foreach (object cpcgc in ((DevExpress.XtraGrid.GridControl)cpc).Controls)
+                            foreach (object cpcgc in ((DevExpress.XtraGrid.GridControl)cpc).Views)
                             {
                                 if (cpcgc is DevExpress.XtraGrid.Views.Grid.GridView)
                                     ((DevExpress.XtraGrid.Views.Grid.GridView)cpcgc).GroupPanelText = "Para agrupar, arraste para aqui a(s) coluna(s) desejada.";

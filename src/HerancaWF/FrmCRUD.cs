@@ -251,8 +251,8 @@ namespace WFDomain.HerancaWF
 
             foreach (object c in Controls)
             {
-                if (c is GridView)
-                    ((GridView)c).GroupPanelText = "Para agrupar, arraste para aqui a(s) coluna(s) desejada.";
+                if (c is GridControl && ((GridControl)c).MainView is GridView)
+                    ((GridView)((GridControl)c).MainView).GroupPanelText = "Para agrupar, arraste para aqui a(s) coluna(s) desejada.";
             }
 
             // Search, sort focus and Enter-to-edit only work when the derived form names its main
@@ -268,8 +268,7 @@ namespace WFDomain.HerancaWF
 
 
                     // Calls the handler once so the focused column starts on the first sorted
-                    // column. With no sorted column, SortedColumns[0] throws, and the catch around
-                    // it absorbs that.
+                    // column, if there is one.
                     this.gvwAcesso_StartSorting(null, null);
                 }
                 catch (Exception erro) { }
@@ -479,8 +478,9 @@ namespace WFDomain.HerancaWF
         protected virtual void btnFechar_Click(object sender, EventArgs e)
         {
             Close();
-            // The hosting tab page is removed only when parentControl is set.
-            if (parentControl != null)
+            // The hosting tab page is removed only when parentControl is set and the form did
+            // close (a FormClosing handler may cancel it).
+            if (parentControl != null && IsDisposed)
                 parentControl.TabPages.Remove(parentPage);
         }
 
@@ -629,10 +629,11 @@ namespace WFDomain.HerancaWF
         private void gvwAcesso_StartSorting(object sender, EventArgs e)
         {
             // Focus goes back to the search box. The focused column becomes the first sorted
-            // column, since incremental search looks in the focused column. This needs at least
-            // one sorted column.
+            // column, since incremental search looks in the focused column. With no sorted column
+            // it stays.
             this.ActiveControl = txtPesquisa;
-            ((GridView)((GridControl)Controls.Find("gcPrincipal", true)[0]).Views[0]).FocusedColumn = ((GridView)((GridControl)Controls.Find("gcPrincipal", true)[0]).Views[0]).SortedColumns[0];
+            if (((GridView)((GridControl)Controls.Find("gcPrincipal", true)[0]).Views[0]).SortedColumns.Count != 0)
+                ((GridView)((GridControl)Controls.Find("gcPrincipal", true)[0]).Views[0]).FocusedColumn = ((GridView)((GridControl)Controls.Find("gcPrincipal", true)[0]).Views[0]).SortedColumns[0];
         }
 
         /// <summary>
@@ -648,7 +649,10 @@ namespace WFDomain.HerancaWF
                 if (e.KeyChar == 13)
                     btnEditar_Click(btnEditar, null);
             }
-            catch { }
+            catch (Exception exc)
+            {
+                MessageBox.Show(exc.Message, "A V I S O", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            }
         }
 
         /// <summary>

@@ -180,7 +180,7 @@ namespace WFDomain.HerancaWF
                         }
                         else if (obj2 is DevExpress.XtraGrid.GridControl)
                         {
-                            foreach (Object obj3 in (obj2 as DevExpress.XtraGrid.GridControl).Controls)
+                            foreach (Object obj3 in (obj2 as DevExpress.XtraGrid.GridControl).Views)
                             {
                                 if (obj3 is DevExpress.XtraGrid.Views.Grid.GridView)
                                 {
@@ -200,7 +200,7 @@ namespace WFDomain.HerancaWF
                         }
                         else if (obj2 is DevExpress.XtraGrid.GridControl)
                         {
-                            foreach (Object obj3 in (obj2 as DevExpress.XtraGrid.GridControl).Controls)
+                            foreach (Object obj3 in (obj2 as DevExpress.XtraGrid.GridControl).Views)
                             {
                                 if (obj3 is DevExpress.XtraGrid.Views.Grid.GridView)
                                 {

@@ -70,8 +70,8 @@ namespace WFDomain.HerancaWF
             // or tab pages are not tracked for the keyboard.
             foreach (object c in panBackground.Controls)
             {
-                if (c is GridView)
-                    (c as GridView).GroupPanelText = "Para agrupar, arraste para aqui a(s) coluna(s) desejada.";
+                if (c is GridControl && (c as GridControl).MainView is GridView)
+                    ((c as GridControl).MainView as GridView).GroupPanelText = "Para agrupar, arraste para aqui a(s) coluna(s) desejada.";
                 if (c is ButtonEdit)
                     (c as BaseEdit).Enter += Control_Enter;
                 if (c is ListBoxControl)
@@ -106,8 +106,10 @@ namespace WFDomain.HerancaWF
             // panBackground takes focus first, so that with no FirstControl no editor starts out
             // focused.
             panBackground.Focus();
+            // The form is not yet visible here, so FirstControl is made the active control, which
+            // takes the focus once the form shows.
             if (FirstControl != null)
-                FirstControl.Focus();
+                ActiveControl = FirstControl;
         }
 
         private void Control_Enter(object sender, EventArgs e)

@@ -10,12 +10,14 @@ using DevExpress.XtraGrid.Views.Grid;
 namespace DevExpress.XtraGrid
 {
     /// <summary>
-    /// Hosts its main view under the group panel. A nested container, so while the view has the
-    /// focus the form's ActiveControl is the grid control.
+    /// Hosts its main view under the group panel, in a body panel of its own, so the view is not
+    /// one of its Controls. A nested container, so while the view has the focus the form's
+    /// ActiveControl is the grid control.
     /// </summary>
     public class GridControl : UserControl
     {
         internal readonly Label painelGrupo = new Label();
+        private readonly Panel corpo = new Panel();
         private GridView visao;
         private object fonteDados;
 
@@ -23,6 +25,8 @@ namespace DevExpress.XtraGrid
         {
             painelGrupo.Dock = DockStyle.Top;
             painelGrupo.BorderStyle = BorderStyle.FixedSingle;
+            corpo.Dock = DockStyle.Fill;
+            Controls.Add(corpo);
             Controls.Add(painelGrupo);
         }
 
@@ -44,8 +48,7 @@ namespace DevExpress.XtraGrid
             {
                 visao = value;
                 visao.Dock = DockStyle.Fill;
-                Controls.Add(visao);
-                visao.BringToFront();
+                corpo.Controls.Add(visao);
                 painelGrupo.Text = visao.GroupPanelText;
                 visao.DataSource = fonteDados;
             }
@@ -98,8 +101,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             set
             {
                 textoGrupo = value;
-                if (Parent is GridControl)
-                    ((GridControl)Parent).painelGrupo.Text = value;
+                if (Parent != null && Parent.Parent is GridControl)
+                    ((GridControl)Parent.Parent).painelGrupo.Text = value;
             }
         }
 

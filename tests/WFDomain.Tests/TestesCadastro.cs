@@ -238,6 +238,11 @@ namespace WFDomain.Tests
                 FrmCadastro cadastro = new FrmCadastro { TopLevel = false, parentControl = abas, parentPage = pagina };
                 pagina.Controls.Add(cadastro);
                 Tela.Abre(cadastro);
+                FormClosingEventHandler recusa = delegate (object o, FormClosingEventArgs e) { e.Cancel = true; };
+                cadastro.FormClosing += recusa;
+                cadastro.btnFechar.PerformClick();
+                Assert.True(cadastro.Visible && abas.Controls.Contains(pagina));
+                cadastro.FormClosing -= recusa;
                 cadastro.btnFechar.PerformClick();
                 Assert.True(cadastro.IsDisposed);
                 Assert.Empty(abas.TabPages);

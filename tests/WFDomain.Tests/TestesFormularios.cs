@@ -1,4 +1,7 @@
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Localization;
+using DevExpress.XtraGrid.Views.Grid;
 using WFDomain.Exemplo;
 using WFDomain.HerancaWF;
 using Xunit;
@@ -7,6 +10,10 @@ namespace WFDomain.Tests
 {
     public class TestesFormularios
     {
+        private class TelaDerivada : FrmBase
+        {
+        }
+
         [Fact]
         public void FormulariosDerivadosAbremComSuasImagens()
         {
@@ -38,6 +45,14 @@ namespace WFDomain.Tests
                 Assert.IsType<FrmBase.MyGridLocalizer>(GridLocalizer.Active);
                 Assert.Equal("Para agrupar, arraste para aqui a(s) coluna(s) desejada.", cadastro.gvwPrincipal.GroupPanelText);
                 Assert.False(cadastro.WaitForm.Visible);
+
+                FrmBase tela = new TelaDerivada();
+                PanelControl painel = new PanelControl();
+                GridControl grade = new GridControl { MainView = new GridView() };
+                painel.Controls.Add(grade);
+                tela.Controls.Add(painel);
+                tela.Show();
+                Assert.Equal("Para agrupar, arraste para aqui a(s) coluna(s) desejada.", grade.MainView.GroupPanelText);
             });
         }
 
