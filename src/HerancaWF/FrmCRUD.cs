@@ -632,8 +632,9 @@ namespace WFDomain.HerancaWF
             // column, since incremental search looks in the focused column. With no sorted column
             // it stays.
             this.ActiveControl = txtPesquisa;
-            if (((GridView)((GridControl)Controls.Find("gcPrincipal", true)[0]).Views[0]).SortedColumns.Count != 0)
-                ((GridView)((GridControl)Controls.Find("gcPrincipal", true)[0]).Views[0]).FocusedColumn = ((GridView)((GridControl)Controls.Find("gcPrincipal", true)[0]).Views[0]).SortedColumns[0];
+            GridView gvwAcesso = (GridView)((GridControl)Controls.Find("gcPrincipal", true)[0]).Views[0];
+            if (gvwAcesso.SortedColumns.Count != 0)
+                gvwAcesso.FocusedColumn = gvwAcesso.SortedColumns[0];
         }
 
         /// <summary>
