@@ -271,7 +271,7 @@ namespace WFDomain.HerancaWF
                     // column, if there is one.
                     this.gvwAcesso_StartSorting(null, null);
                 }
-                catch (Exception erro) { }
+                catch (Exception) { }
             }
 
             // The grid is loaded before the position is reset, so row 0 of the freshly bound data
@@ -617,7 +617,7 @@ namespace WFDomain.HerancaWF
                     ((GridView)((GridControl)Controls.Find("gcPrincipal", true)[0]).Views[0]).StartIncrementalSearch(txtPesquisa.Text);
                     ((GridView)((GridControl)Controls.Find("gcPrincipal", true)[0]).Views[0]).StopIncrementalSearch();
                 }
-                catch (Exception ex) { }
+                catch (Exception) { }
             }
         }
 
