@@ -320,8 +320,7 @@ namespace WFDomain.HerancaWF
         /// <param name="e">Classe contendo a referencia a algum evento</param>
         private void FrmCRUD_KeyPress(object sender, KeyPressEventArgs e)
         {
-            // 13 is Enter (carriage return).
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 // Enter on the main grid or on a tree named "trlAcesso" opens the current row for
                 // editing. Elsewhere it moves to the next control, except inside memo editors and
@@ -647,7 +646,7 @@ namespace WFDomain.HerancaWF
             try
             {
                 // Enter in the search box opens the current grid row for editing.
-                if (e.KeyChar == 13)
+                if (e.KeyChar == (char)Keys.Enter)
                     btnEditar_Click(btnEditar, null);
             }
             catch (Exception exc)

@@ -215,12 +215,12 @@ namespace WFDomain.HerancaWF
 
         /// <summary>
         /// This sees keystrokes before the focused field only because the designer sets KeyPreview
-        /// to true. Char 13 is the Enter key.
+        /// to true.
         /// </summary>
         private void FrmModelo_KeyPress(object sender, KeyPressEventArgs e)
         {
             // Atalho padrão para alterar TAB por Enter.
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 // ActiveControl can be null when nothing has focus, and SendKeys can throw. Any
                 // exception is swallowed so pressing Enter never breaks the form.
