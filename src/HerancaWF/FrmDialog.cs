@@ -51,19 +51,19 @@ namespace WFDomain.HerancaWF
                 }
                 else if (o is DevExpress.XtraEditors.PanelControl)
                 {
-                    foreach (Object obj2 in (o as PanelControl).Controls)
+                    foreach (Object cpc in (o as PanelControl).Controls)
                     {
-                        if (obj2 is DevExpress.XtraGrid.Views.Grid.GridView)
+                        if (cpc is DevExpress.XtraGrid.Views.Grid.GridView)
                         {
-                            (obj2 as DevExpress.XtraGrid.Views.Grid.GridView).GroupPanelText = "Para agrupar, arraste para aqui a(s) coluna(s) desejada.";
+                            (cpc as DevExpress.XtraGrid.Views.Grid.GridView).GroupPanelText = "Para agrupar, arraste para aqui a(s) coluna(s) desejada.";
                         }
-                        else if (obj2 is DevExpress.XtraGrid.GridControl)
+                        else if (cpc is DevExpress.XtraGrid.GridControl)
                         {
-                            foreach (Object obj3 in (obj2 as DevExpress.XtraGrid.GridControl).Controls)
+                            foreach (Object cpcgc in (cpc as DevExpress.XtraGrid.GridControl).Controls)
                             {
-                                if (obj3 is DevExpress.XtraGrid.Views.Grid.GridView)
+                                if (cpcgc is DevExpress.XtraGrid.Views.Grid.GridView)
                                 {
-                                    (obj3 as DevExpress.XtraGrid.Views.Grid.GridView).GroupPanelText = "Para agrupar, arraste para aqui a(s) coluna(s) desejada.";
+                                    (cpcgc as DevExpress.XtraGrid.Views.Grid.GridView).GroupPanelText = "Para agrupar, arraste para aqui a(s) coluna(s) desejada.";
                                 }
                             }
                         }
@@ -71,19 +71,19 @@ namespace WFDomain.HerancaWF
                 }
                 else if (o is System.Windows.Forms.Panel)
                 {
-                    foreach (Object obj2 in (o as System.Windows.Forms.Panel).Controls)
+                    foreach (Object cpc in (o as System.Windows.Forms.Panel).Controls)
                     {
-                        if (obj2 is DevExpress.XtraGrid.Views.Grid.GridView)
+                        if (cpc is DevExpress.XtraGrid.Views.Grid.GridView)
                         {
-                            (obj2 as DevExpress.XtraGrid.Views.Grid.GridView).GroupPanelText = "Para agrupar, arraste para aqui a(s) coluna(s) desejada.";
+                            (cpc as DevExpress.XtraGrid.Views.Grid.GridView).GroupPanelText = "Para agrupar, arraste para aqui a(s) coluna(s) desejada.";
                         }
-                        else if (obj2 is DevExpress.XtraGrid.GridControl)
+                        else if (cpc is DevExpress.XtraGrid.GridControl)
                         {
-                            foreach (Object obj3 in (obj2 as DevExpress.XtraGrid.GridControl).Controls)
+                            foreach (Object cpcgc in (cpc as DevExpress.XtraGrid.GridControl).Controls)
                             {
-                                if (obj3 is DevExpress.XtraGrid.Views.Grid.GridView)
+                                if (cpcgc is DevExpress.XtraGrid.Views.Grid.GridView)
                                 {
-                                    (obj3 as DevExpress.XtraGrid.Views.Grid.GridView).GroupPanelText = "Para agrupar, arraste para aqui a(s) coluna(s) desejada.";
+                                    (cpcgc as DevExpress.XtraGrid.Views.Grid.GridView).GroupPanelText = "Para agrupar, arraste para aqui a(s) coluna(s) desejada.";
                                 }
                             }
                         }
@@ -108,19 +108,19 @@ namespace WFDomain.HerancaWF
                 }
                 else if (o is DevExpress.XtraEditors.PanelControl)
                 {
-                    foreach (Object obj2 in (o as PanelControl).Controls)
+                    foreach (Object cpc in (o as PanelControl).Controls)
                     {
-                        if (obj2 is DevExpress.XtraGrid.Views.Grid.GridView)
+                        if (cpc is DevExpress.XtraGrid.Views.Grid.GridView)
                         {
-                            (obj2 as DevExpress.XtraGrid.Views.Grid.GridView).GroupPanelText = "Para agrupar, arraste para aqui a(s) coluna(s) desejada.";
+                            (cpc as DevExpress.XtraGrid.Views.Grid.GridView).GroupPanelText = "Para agrupar, arraste para aqui a(s) coluna(s) desejada.";
                         }
-                        else if (obj2 is DevExpress.XtraGrid.GridControl)
+                        else if (cpc is DevExpress.XtraGrid.GridControl)
                         {
-                            foreach (Object obj3 in (obj2 as DevExpress.XtraGrid.GridControl).Controls)
+                            foreach (Object cpcgc in (cpc as DevExpress.XtraGrid.GridControl).Controls)
                             {
-                                if (obj3 is DevExpress.XtraGrid.Views.Grid.GridView)
+                                if (cpcgc is DevExpress.XtraGrid.Views.Grid.GridView)
                                 {
-                                    (obj3 as DevExpress.XtraGrid.Views.Grid.GridView).GroupPanelText = "Para agrupar, arraste para aqui a(s) coluna(s) desejada.";
+                                    (cpcgc as DevExpress.XtraGrid.Views.Grid.GridView).GroupPanelText = "Para agrupar, arraste para aqui a(s) coluna(s) desejada.";
                                 }
                             }
                         }
@@ -128,19 +128,19 @@ namespace WFDomain.HerancaWF
                 }
                 else if (o is System.Windows.Forms.Panel)
                 {
-                    foreach (Object obj2 in (o as System.Windows.Forms.Panel).Controls)
+                    foreach (Object cpc in (o as System.Windows.Forms.Panel).Controls)
                     {
-                        if (obj2 is DevExpress.XtraGrid.Views.Grid.GridView)
+                        if (cpc is DevExpress.XtraGrid.Views.Grid.GridView)
                         {
-                            (obj2 as DevExpress.XtraGrid.Views.Grid.GridView).GroupPanelText = "Para agrupar, arraste para aqui a(s) coluna(s) desejada.";
+                            (cpc as DevExpress.XtraGrid.Views.Grid.GridView).GroupPanelText = "Para agrupar, arraste para aqui a(s) coluna(s) desejada.";
                         }
-                        else if (obj2 is DevExpress.XtraGrid.GridControl)
+                        else if (cpc is DevExpress.XtraGrid.GridControl)
                         {
-                            foreach (Object obj3 in (obj2 as DevExpress.XtraGrid.GridControl).Controls)
+                            foreach (Object cpcgc in (cpc as DevExpress.XtraGrid.GridControl).Controls)
                             {
-                                if (obj3 is DevExpress.XtraGrid.Views.Grid.GridView)
+                                if (cpcgc is DevExpress.XtraGrid.Views.Grid.GridView)
                                 {
-                                    (obj3 as DevExpress.XtraGrid.Views.Grid.GridView).GroupPanelText = "Para agrupar, arraste para aqui a(s) coluna(s) desejada.";
+                                    (cpcgc as DevExpress.XtraGrid.Views.Grid.GridView).GroupPanelText = "Para agrupar, arraste para aqui a(s) coluna(s) desejada.";
                                 }
                             }
                         }
@@ -172,19 +172,19 @@ namespace WFDomain.HerancaWF
                 }
                 else if (o is DevExpress.XtraEditors.PanelControl)
                 {
-                    foreach (Object obj2 in (o as PanelControl).Controls)
+                    foreach (Object cpc in (o as PanelControl).Controls)
                     {
-                        if (obj2 is DevExpress.XtraGrid.Views.Grid.GridView)
+                        if (cpc is DevExpress.XtraGrid.Views.Grid.GridView)
                         {
-                            (obj2 as DevExpress.XtraGrid.Views.Grid.GridView).GroupPanelText = "Para agrupar, arraste para aqui a(s) coluna(s) desejada.";
+                            (cpc as DevExpress.XtraGrid.Views.Grid.GridView).GroupPanelText = "Para agrupar, arraste para aqui a(s) coluna(s) desejada.";
                         }
-                        else if (obj2 is DevExpress.XtraGrid.GridControl)
+                        else if (cpc is DevExpress.XtraGrid.GridControl)
                         {
-                            foreach (Object obj3 in (obj2 as DevExpress.XtraGrid.GridControl).Views)
+                            foreach (Object cpcgc in (cpc as DevExpress.XtraGrid.GridControl).Views)
                             {
-                                if (obj3 is DevExpress.XtraGrid.Views.Grid.GridView)
+                                if (cpcgc is DevExpress.XtraGrid.Views.Grid.GridView)
                                 {
-                                    (obj3 as DevExpress.XtraGrid.Views.Grid.GridView).GroupPanelText = "Para agrupar, arraste para aqui a(s) coluna(s) desejada.";
+                                    (cpcgc as DevExpress.XtraGrid.Views.Grid.GridView).GroupPanelText = "Para agrupar, arraste para aqui a(s) coluna(s) desejada.";
                                 }
                             }
                         }
@@ -192,19 +192,19 @@ namespace WFDomain.HerancaWF
                 }
                 else if (o is System.Windows.Forms.Panel)
                 {
-                    foreach (Object obj2 in (o as System.Windows.Forms.Panel).Controls)
+                    foreach (Object cpc in (o as System.Windows.Forms.Panel).Controls)
                     {
-                        if (obj2 is DevExpress.XtraGrid.Views.Grid.GridView)
+                        if (cpc is DevExpress.XtraGrid.Views.Grid.GridView)
                         {
-                            (obj2 as DevExpress.XtraGrid.Views.Grid.GridView).GroupPanelText = "Para agrupar, arraste para aqui a(s) coluna(s) desejada.";
+                            (cpc as DevExpress.XtraGrid.Views.Grid.GridView).GroupPanelText = "Para agrupar, arraste para aqui a(s) coluna(s) desejada.";
                         }
-                        else if (obj2 is DevExpress.XtraGrid.GridControl)
+                        else if (cpc is DevExpress.XtraGrid.GridControl)
                         {
-                            foreach (Object obj3 in (obj2 as DevExpress.XtraGrid.GridControl).Views)
+                            foreach (Object cpcgc in (cpc as DevExpress.XtraGrid.GridControl).Views)
                             {
-                                if (obj3 is DevExpress.XtraGrid.Views.Grid.GridView)
+                                if (cpcgc is DevExpress.XtraGrid.Views.Grid.GridView)
                                 {
-                                    (obj3 as DevExpress.XtraGrid.Views.Grid.GridView).GroupPanelText = "Para agrupar, arraste para aqui a(s) coluna(s) desejada.";
+                                    (cpcgc as DevExpress.XtraGrid.Views.Grid.GridView).GroupPanelText = "Para agrupar, arraste para aqui a(s) coluna(s) desejada.";
                                 }
                             }
                         }
