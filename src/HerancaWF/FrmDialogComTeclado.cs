@@ -484,7 +484,7 @@ namespace WFDomain.HerancaWF
             this.btnC = new DevExpress.XtraEditors.SimpleButton();
             this.btnF = new DevExpress.XtraEditors.SimpleButton();
             this.btnR = new DevExpress.XtraEditors.SimpleButton();
-            this.brnF4 = new DevExpress.XtraEditors.SimpleButton();
+            this.btnF4 = new DevExpress.XtraEditors.SimpleButton();
             this.btn3 = new DevExpress.XtraEditors.SimpleButton();
             this.btnX = new DevExpress.XtraEditors.SimpleButton();
             this.btnD = new DevExpress.XtraEditors.SimpleButton();
@@ -1184,7 +1184,7 @@ namespace WFDomain.HerancaWF
             this.panelControl1.Controls.Add(this.btnC);
             this.panelControl1.Controls.Add(this.btnF);
             this.panelControl1.Controls.Add(this.btnR);
-            this.panelControl1.Controls.Add(this.brnF4);
+            this.panelControl1.Controls.Add(this.btnF4);
             this.panelControl1.Controls.Add(this.btn3);
             this.panelControl1.Controls.Add(this.btnX);
             this.panelControl1.Controls.Add(this.btnD);
@@ -1687,15 +1687,15 @@ namespace WFDomain.HerancaWF
             this.btnR.Text = "r";
             this.btnR.Click += new System.EventHandler(this.btn_Click);
             // 
-            // brnF4
+            // btnF4
             // 
-            this.brnF4.Location = new System.Drawing.Point(182, 7);
-            this.brnF4.Name = "brnF4";
-            this.brnF4.Size = new System.Drawing.Size(36, 29);
-            this.brnF4.TabIndex = 0;
-            this.brnF4.TabStop = false;
-            this.brnF4.Text = "F4";
-            this.brnF4.Click += new System.EventHandler(this.btn_Click);
+            this.btnF4.Location = new System.Drawing.Point(182, 7);
+            this.btnF4.Name = "btnF4";
+            this.btnF4.Size = new System.Drawing.Size(36, 29);
+            this.btnF4.TabIndex = 0;
+            this.btnF4.TabStop = false;
+            this.btnF4.Text = "F4";
+            this.btnF4.Click += new System.EventHandler(this.btn_Click);
             // 
             // btn3
             // 
@@ -2014,7 +2014,7 @@ namespace WFDomain.HerancaWF
         private DevExpress.XtraEditors.SimpleButton btnF5;
         private DevExpress.XtraEditors.SimpleButton btn4;
         private DevExpress.XtraEditors.SimpleButton btnR;
-        private DevExpress.XtraEditors.SimpleButton brnF4;
+        private DevExpress.XtraEditors.SimpleButton btnF4;
         private DevExpress.XtraEditors.SimpleButton btn3;
         private DevExpress.XtraEditors.SimpleButton btnE;
         private DevExpress.XtraEditors.SimpleButton btnF3;
