@@ -45,8 +45,7 @@ namespace WFDomain
         {
             get
             {
-                TimeSpan ts = DateTime.Now - _ultimoUso;
-                    return ts.TotalSeconds;
+                return (DateTime.Now - _ultimoUso).TotalSeconds;
             }
         }
         /// <summary>
