@@ -152,7 +152,6 @@ namespace WFDomain.HerancaWF
         {
             if(WaitForm != null)
                 WaitForm.Close();
-            return;
         }
 
         public virtual void bw_ProgressChanged(object sender, ProgressChangedEventArgs e)
