@@ -325,10 +325,10 @@ namespace WFDomain.HerancaWF
                 // Enter on the main grid or on a tree named "trlAcesso" opens the current row for
                 // editing. Elsewhere it moves to the next control, except inside memo editors and
                 // grid in-place editors, where Enter keeps its own meaning.
-                if (this.ActiveControl is GridControl && (this.ActiveControl as GridControl).Name == "gcPrincipal")
+                if (this.ActiveControl is GridControl && this.ActiveControl.Name == "gcPrincipal")
                     this.btnEditar_Click(btnEditar, null);
 
-                else if (this.ActiveControl is TreeList && (this.ActiveControl as TreeList).Name == "trlAcesso")
+                else if (this.ActiveControl is TreeList && this.ActiveControl.Name == "trlAcesso")
                 {
                     this.btnEditar_Click(btnEditar, null);
                 }
