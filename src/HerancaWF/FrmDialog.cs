@@ -162,7 +162,7 @@ namespace WFDomain.HerancaWF
         /// reaches their grids. It looks only three levels deep (form, panel, grid control), and
         /// anything nested deeper is never visited.
         /// </summary>
-        private void FrmModelo_Load(object sender, EventArgs e)
+        private void FrmDialog_Load(object sender, EventArgs e)
         {
             foreach (Object o in Controls)
             {
@@ -217,7 +217,7 @@ namespace WFDomain.HerancaWF
         /// This sees keystrokes before the focused field only because the designer sets KeyPreview
         /// to true.
         /// </summary>
-        private void FrmModelo_KeyPress(object sender, KeyPressEventArgs e)
+        private void FrmDialog_KeyPress(object sender, KeyPressEventArgs e)
         {
             // Atalho padrão para alterar TAB por Enter.
             if (e.KeyChar == (char)Keys.Enter)
@@ -239,7 +239,7 @@ namespace WFDomain.HerancaWF
             }
         }
 
-        private void FrmModelo_KeyDown(object sender, KeyEventArgs e)
+        private void FrmDialog_KeyDown(object sender, KeyEventArgs e)
         {
         }
 
@@ -941,9 +941,9 @@ namespace WFDomain.HerancaWF
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "FrmDialog";
-            this.Load += new System.EventHandler(this.FrmModelo_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FrmModelo_KeyDown);
-            this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.FrmModelo_KeyPress);
+            this.Load += new System.EventHandler(this.FrmDialog_Load);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FrmDialog_KeyDown);
+            this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.FrmDialog_KeyPress);
             ((System.ComponentModel.ISupportInitialize)(this.dxvError)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dxvRequired)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.panBottom)).EndInit();

@@ -63,7 +63,7 @@ namespace WFDomain.HerancaWF
 
         }
 
-        private void FrmModelo_Load(object sender, EventArgs e)
+        private void FrmDialogComTeclado_Load(object sender, EventArgs e)
         {
             SetaTeclas();
             // Only direct children of panBackground are hooked; editors nested inside other panels
@@ -115,11 +115,11 @@ namespace WFDomain.HerancaWF
         private void Control_Enter(object sender, EventArgs e)
         {
             // The last editor that received focus is the one the on-screen keys type into. It is
-            // only recorded for controls hooked in FrmModelo_Load.
+            // only recorded for controls hooked in FrmDialogComTeclado_Load.
             ControleEdicaoTeclado = (Control)sender;
         }
 
-        private void FrmModelo_KeyPress(object sender, KeyPressEventArgs e)
+        private void FrmDialogComTeclado_KeyPress(object sender, KeyPressEventArgs e)
         {
             if (e.KeyChar == (char)Keys.Enter)
             {
@@ -138,7 +138,7 @@ namespace WFDomain.HerancaWF
             }
         }
 
-        private void FrmModelo_KeyDown(object sender, KeyEventArgs e)
+        private void FrmDialogComTeclado_KeyDown(object sender, KeyEventArgs e)
         {
 
         }
@@ -1951,9 +1951,9 @@ namespace WFDomain.HerancaWF
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "FrmDialogComTeclado";
-            this.Load += new System.EventHandler(this.FrmModelo_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FrmModelo_KeyDown);
-            this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.FrmModelo_KeyPress);
+            this.Load += new System.EventHandler(this.FrmDialogComTeclado_Load);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FrmDialogComTeclado_KeyDown);
+            this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.FrmDialogComTeclado_KeyPress);
             ((System.ComponentModel.ISupportInitialize)(this.dxvError)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dxvRequired)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.panBottom)).EndInit();
